@@ -21,9 +21,7 @@ namespace GrabMaterials
       foreach (var collider in colliders)
       {
         GrabMaterialsMod.GrabMaterialsMod.Log.LogInfo(collider.name ?? "");
-        // Only the collider's own GameObject is searched, so a Container on a parent object is
-        // missed and an empty list comes back if none match.
-        Container container = collider.GetComponent<Container>();
+        Container container = collider.GetComponentInParent<Container>();
         if (container != null)
         {
           list.Add(container);
